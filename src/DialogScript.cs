@@ -17,6 +17,7 @@ public class DialogScript : MonoBehaviour
 
     public void onMenuBtnClick()
     {
+        Time.timeScale = 1;
         Application.LoadLevel("MenuScene");
         AdManager.showUnityAd();
     }
@@ -41,7 +42,7 @@ public class DialogScript : MonoBehaviour
     {
         if (Application.platform == RuntimePlatform.Android)
         {
-            if (Input.GetKey(KeyCode.Escape))
+            if (Input.GetKey(KeyCode.Escape) && !isPause)
             {
                 isPause = true;
                 pauseDialog.SetActive(true);

@@ -15,7 +15,7 @@ public class PlayerTests
     [Theory]
     [InlineData("onStartBtnClick onPauseBtnClick onResumeBtnClick Escape onMenuBtnClick",
         "LoadLevel Game|AdMob ad|SetActive True|timeScale 0|Unity ad|SetActive False|timeScale 1|"
-        + "SetActive True|timeScale 0|Unity ad|LoadLevel MenuScene|Unity ad|")]
+        + "SetActive True|timeScale 0|Unity ad|timeScale 1|LoadLevel MenuScene|Unity ad|")]
     [InlineData("onMoreBtnClick onRateBtnClick",
         "OpenURL https://play.google.com/store/apps/developer?id=Example+Studio|AdMob ad|"
         + "OpenURL https://play.google.com/store/apps/details?id=com.examplestudio.busdriving.simulator|AdMob ad|")]
@@ -31,7 +31,6 @@ public class PlayerTests
     [Fact]
     public void StartClearsAPauseLeftByAnEarlierGame()
     {
-        Capture();
         Player.Main(new[] { "onStartBtnClick", "onPauseBtnClick", "onMenuBtnClick", "onStartBtnClick" });
         Assert.False(DialogScript.isPause);
     }
